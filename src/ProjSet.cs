@@ -124,9 +124,8 @@ namespace BookSnapCtrl {
             public String SuffixSecond;
             public String DigitFormat;
             /// <summary>
-            /// Paper.width and height are read in the unit given by Paper.name. frmModify treats
-            /// "inches" as inches and every other name as centimetres, and does not read the unit
-            /// field.
+            /// Paper.width and height are in the unit given by Paper.unit; Paper.name is the paper
+            /// type.
             /// </summary>
             public PaperType Paper;
             public Decimal DPI;
@@ -158,7 +157,8 @@ namespace BookSnapCtrl {
             SetCaptureType = 0,
             SetFlowPage = 1,
             FileSetting = 2,
-            Main = 3
+            Main = 3,
+            WarningNotConnect = 4
         }
         /// <summary>
         /// A struct, so PageProp returns a copy; changing the returned value does not change the

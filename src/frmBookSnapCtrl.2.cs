@@ -8,9 +8,6 @@ using System.Threading;
 using System.Diagnostics;
 using System.Windows.Forms;
 
-using CameraSDK;
-
-using Utility;
 using ObEyUC;
 
 using PictureViewer;

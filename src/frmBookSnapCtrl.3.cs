@@ -1,7 +1,7 @@
 namespace BookSnapCtrl
 {
     using RDC.CameraSDK;
-    using GlobVar;
+    using static BookSnapCtrl.GlobVar;
     using LightingDecipment.Auth;
     using System;
     using System.Collections.Generic;
@@ -274,6 +274,7 @@ namespace BookSnapCtrl
                     this.pnlCrop2.Enabled = false;
                     this.pnlCrop1.Enabled = false;
                     this.btnSetting.Enabled = true;
+                    this.timerWarn.Start();
                 }
                 else
                 {
@@ -284,8 +285,8 @@ namespace BookSnapCtrl
                 // errCapStat is set only after the warning dialog has closed, because ShowDialog
                 // blocks until then.
                 this.errCapStat = true;
-                this.LeftCamera.Disconnect();
-                this.LeftCamera.EndSDK();
+                this.RightCamera.Disconnect();
+                this.RightCamera.EndSDK();
             }
             catch (Exception ex)
             {
@@ -310,6 +311,7 @@ namespace BookSnapCtrl
                     this.pnlCrop2.Enabled = false;
                     this.pnlCrop1.Enabled = false;
                     this.btnSetting.Enabled = true;
+                    this.timerWarn.Start();
                 }
                 else
                 {

@@ -7,13 +7,7 @@ using System.Security.Principal;
 using System.Xml;
 using System.Diagnostics;
 using RDC.CameraSDK;
-using GlobVar;
-using IP;
-using ProjSet;
-using Log;
-using Scan;
-using Prn;
-using GMsg;
+using static BookSnapCtrl.ProjSet;
 using System.Text.RegularExpressions;
 using ObEyUC;
 
@@ -292,7 +286,7 @@ namespace BookSnapCtrl
                     // With the .NET Framework default of shell execution, the PDF opens in
                     // whatever program is associated with it. The working directory is set so the
                     // bare file name resolves against the application folder.
-                    Process pdfViewer = new Process();
+                    System.Diagnostics.Process pdfViewer = new System.Diagnostics.Process();
                     pdfViewer.StartInfo.WorkingDirectory = Application.StartupPath;//app path;
                     pdfViewer.StartInfo.FileName = "BookSnap_UserManual.pdf";
                     pdfViewer.Start();

@@ -9,8 +9,6 @@ using System.Resources;
 using System.Xml;
 
 using RDC.CameraSDK;
-using ObEyUtility.Utility;
-using ObEyUtility.DiskUtility;
 
 namespace BookSnapCtrl
 {
@@ -326,22 +324,9 @@ namespace BookSnapCtrl
 		public bool IsSeparateFolder;
         #endregion
 
-        /// <summary>
-        /// None is the first member and so has the value 0. The field below starts as None until it
-        /// is assigned.
-        /// </summary>
-        enum TypeCaptureClick
-        {
-            None,
-            New,
-            Replace,
-            Insert,
-            Spare1,
-            Spare2,
-        }
         TypeCaptureClick typeCaptureClick;
         /// <summary>
-        /// This starts at 0 and is kept alongside the Spare1 and Spare2 capture types.
+        /// This starts at 0 and counts the spare pages shot for the selected page.
         /// </summary>
         int spareModeCount = 0;
 

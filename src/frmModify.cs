@@ -77,14 +77,14 @@ namespace BookSnapCtrl {
         }
 
         /// <summary>
-        /// Takes the larger of the horizontal and vertical resolution. With "inches", 2400 px over
-        /// 8 gives 300; otherwise the size is treated as centimetres, so 2400 px over 20.32 gives
+        /// Takes the larger of the horizontal and vertical resolution. In inches, 2400 px over
+        /// 8 gives 300; otherwise the size is in centimetres, so 2400 px over 20.32 gives
         /// 2400 * 2.54 / 20.32 = 300. On any exception the result falls back to 300.
         /// </summary>
         private void calcDPI(int xPixel, int yPixel, double sizeWidth, double sizeHight, ref float dpi) {
             try {
                 float dpiX, dpiY;
-                if (GlobVar.ProjProp.ProjProp.FileSetVal.Paper.name == "inches") {
+                if (GlobVar.ProjProp.ProjProp.FileSetVal.Paper.unit == ProjSet.Unit.Inches) {
                     dpiX = (float)(xPixel / sizeWidth);
                     dpiY = (float)(yPixel / sizeHight);
                 } else {
