@@ -86,7 +86,7 @@ namespace BookSnapCtrl
 
         private void frmBookSnapCtrl_FormClosing(object sender, FormClosingEventArgs e)
         {
-            timerScan.Stop();
+            timerScan?.Stop();
             timerCrop.Stop();
             timerWarn.Stop();
             if (!isNotConnected)

@@ -233,8 +233,9 @@ namespace RDC.CameraSDK
                     Directory.CreateDirectory(dir);
                 }
                 using (Bitmap bmp = LoadBitmap(source))
+                using (FileStream fs = File.Create(fileName))
                 {
-                    bmp.Save(fileName, ImageFormat.Jpeg);
+                    bmp.Save(fs, ImageFormat.Jpeg);
                 }
             }
             catch (Exception ex)
