@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using ObEyUC;
@@ -211,7 +210,7 @@ namespace BookSnapCtrl
                     countTransferCompleted = 0;
                     prcsingCompleteObj();
                     if (chkTimer && delay == timeDelay.No_Delay && typeCaptureClick == TypeCaptureClick.Capture)
-                        BeginInvoke(new MethodInvoker(() => timerScan_Tick(null, null)));
+                        timerScan.Start();
                 }
             }
             catch (Exception ex)
@@ -245,9 +244,30 @@ namespace BookSnapCtrl
                 float dpi = (float)GlobVar.ProjProp.ProjProp.FileSetVal.DPI;
                 page.SetResolution(dpi, dpi);
                 toolStat1.Text = savingImg;
-                using (FileStream fs = File.Create(file))
-                    page.Save(fs, System.Drawing.Imaging.ImageFormat.Jpeg);
+                saveJpeg(page, file);
             }
+        }
+
+        /// <summary>
+        /// Saves a JPEG that carries the bitmap's resolution. Some GDI+ versions leave the JFIF
+        /// density at 1:1, so it is written into the header when they do.
+        /// </summary>
+        internal static void saveJpeg(Bitmap page, string file)
+        {
+            byte[] jpeg;
+            using (MemoryStream ms = new MemoryStream())
+            {
+                page.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                jpeg = ms.ToArray();
+            }
+            int dpi = (int)Math.Round(page.HorizontalResolution);
+            if (jpeg.Length > 17 && jpeg[3] == 0xE0 && jpeg[6] == 'J' && jpeg[13] == 0 && jpeg[14] == 0 && jpeg[15] == 1)
+            {
+                jpeg[13] = 1;
+                jpeg[14] = jpeg[16] = (byte)(dpi >> 8);
+                jpeg[15] = jpeg[17] = (byte)dpi;
+            }
+            File.WriteAllBytes(file, jpeg);
         }
 
         /// <summary>
@@ -274,20 +294,14 @@ namespace BookSnapCtrl
             timerScan.Stop();
             if (chkTimer)
             {
-                if (delay == timeDelay.No_Delay)
-                {
-                    timerScan_Tick(null, null);
-                }
-                else
-                {
-                    timerScan.Interval = (int)delay * 1000;
-                    timerScan.Start();
-                }
+                timerScan.Interval = delay == timeDelay.No_Delay ? 1 : (int)delay * 1000;
+                timerScan.Start();
             }
         }
 
         /// <summary>
-        /// Shoots the next page or spread while auto scan is on and the last one is in.
+        /// Shoots the next page or spread while auto scan is on and the last one is in. Without
+        /// a delay the timer runs once per shot and is started again when the shot is in.
         /// </summary>
         private void timerScan_Tick(object sender, EventArgs e)
         {
@@ -297,6 +311,8 @@ namespace BookSnapCtrl
                 lblTimeInterval.Visible = false;
                 return;
             }
+            if (delay == timeDelay.No_Delay)
+                timerScan.Stop();
             if (btnSnap.Enabled && actMode == ActionMode.Work)
                 btnSnap_Click(null, null);
         }

@@ -175,7 +175,7 @@ namespace BookSnapCtrl {
                         lock (this) {
                             // Overwrites the source file with the cropped JPEG, so the crop cannot
                             // be undone from this file.
-                            picModify.Save(picView.ImgLocation, ImageFormat.Jpeg);
+                            frmBookSnapCtrl.saveJpeg(picModify, picView.ImgLocation);
                         }
                     }
                     finally {

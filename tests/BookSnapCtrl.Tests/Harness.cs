@@ -29,6 +29,8 @@ namespace BookSnapCtrl.Tests
         public bool SpecifySize = false;
         public decimal Width = 0;
         public string Folder;
+        public string Sample1;
+        public string Sample2;
     }
 
     /// <summary>
@@ -79,12 +81,13 @@ namespace BookSnapCtrl.Tests
         public static string Cameras(params int[] pages)
         {
             string root = TempDir();
+            // Widths differ by camera and by image, so a page shows which shot it came from.
             for (int c = 0; c < pages.Length; c++)
             {
                 string cam = Path.Combine(root, "Cam" + (char)('A' + c));
                 Directory.CreateDirectory(cam);
                 for (int p = 0; p < pages[c]; p++)
-                    using (Bitmap bmp = new Bitmap(120 + 10 * p, 160))
+                    using (Bitmap bmp = new Bitmap(Width(c, p), 160))
                     {
                         using (Graphics g = Graphics.FromImage(bmp))
                             g.Clear(Color.FromArgb(40 * c, 20 * p, 200));
@@ -93,6 +96,21 @@ namespace BookSnapCtrl.Tests
             }
             Environment.SetEnvironmentVariable("BOOKSNAP_CAMERAS", root);
             return root;
+        }
+
+        public static int Width(int camera, int image)
+        {
+            return 120 + 10 * image + 5 * camera;
+        }
+
+        /// <summary>
+        /// Text of a child of a language file node, as langSelect reads it.
+        /// </summary>
+        public static string Lang(string file, string node, int child)
+        {
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file));
+            return doc.SelectSingleNode(node).ChildNodes[child].InnerText;
         }
 
         public static object Get(object o, string name)
@@ -143,7 +161,8 @@ namespace BookSnapCtrl.Tests
                     if (f.GetType().Name == typeName && f.Visible)
                     {
                         timer.Stop();
-                        seen = f.Text + "|" + string.Join("|", Texts(f));
+                        FieldInfo message = f.GetType().GetField("msgbox_text", All);
+                        seen = f.Text + "|" + (message != null ? message.GetValue(f) + "|" : "") + string.Join("|", Texts(f));
                         f.Close();
                         return;
                     }
@@ -183,6 +202,8 @@ namespace BookSnapCtrl.Tests
                 ((RadioButton)Get(wizard, "rdoBookSizeSpec")).Checked = true;
                 ((NumericUpDown)Get(wizard, "numWidth")).Value = p.Width;
             }
+            p.Sample1 = ((Label)Get(wizard, "lblFirstSampleName")).Text;
+            p.Sample2 = ((Label)Get(wizard, "lblSecondSampleName")).Text;
             ((Button)Get(wizard, "btnNext")).PerformClick();
         }
 
@@ -211,6 +232,37 @@ namespace BookSnapCtrl.Tests
             main.Show();
             Application.DoEvents();
             return main;
+        }
+
+        /// <summary>
+        /// Acquires the cameras (which shoots the samples) and moves on to scan mode.
+        /// </summary>
+        public static void ToScan(frmBookSnapCtrl main)
+        {
+            Click(main, "btnGetCameras_Click");
+            Click(main, "btnNext_Click");
+        }
+
+        public static ObEyUC.ObEyListView List(Form form, int side)
+        {
+            return (ObEyUC.ObEyListView)Get(form, "obEyListView" + side);
+        }
+
+        public static Size ImageSize(string file)
+        {
+            using (MemoryStream ms = new MemoryStream(File.ReadAllBytes(file)))
+            using (Bitmap bmp = new Bitmap(ms))
+                return bmp.Size;
+        }
+
+        public static void Wait(int milliseconds)
+        {
+            System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
         }
 
         public static Control Ctl(Form form, string name)
