@@ -46,6 +46,7 @@ namespace BookSnapCtrl
             btnSnap.Font = new Font(Font.FontFamily.Name, 16, FontStyle.Bold);
             btnSnap.Text = scan;
             btnSnap.Tag = "scan";
+            btnCrop.Visible = true;
             btnCrop.Enabled = true;
             btnTimer.Enabled = true;
             pnlCrop1.Enabled = true;
@@ -382,11 +383,18 @@ namespace BookSnapCtrl
         }
 
         /// <summary>
-        /// Keeps a selecting viewer's rectangle inside its image and drawn.
+        /// Keeps a selecting viewer's rectangle inside its image and drawn; a reloaded image
+        /// gets the default rectangle.
         /// </summary>
         private void keepCropRect(Viewer vw)
         {
-            if (vw.SelectMode && vw.Image != null && !vw.RectForCrop.IsEmpty)
+            if (!vw.SelectMode || vw.Image == null)
+                return;
+            if (vw.RectForCrop.IsEmpty)
+            {
+                vw.ShowLineCropDefault();
+            }
+            else
             {
                 vw.RectForCrop = Rectangle.Intersect(vw.RectForCrop, new Rectangle(Point.Empty, vw.Image.Size));
                 vw.ShowLineCrop();

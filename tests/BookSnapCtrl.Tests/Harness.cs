@@ -148,6 +148,41 @@ namespace BookSnapCtrl.Tests
         }
 
         /// <summary>
+        /// Selects a row of a thumbnail list and raises the list's Click or DoubleClick, as the
+        /// mouse does.
+        /// </summary>
+        public static void ListEvent(ObEyUC.ObEyListView list, int row, string onEvent)
+        {
+            ListView inner = (ListView)list.Controls[0];
+            inner.Items[row].Selected = true;
+            typeof(Control).GetMethod(onEvent, All).Invoke(inner, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs act while a timer hands the first visible dialog of that type to answer.
+        /// </summary>
+        public static bool OnDialog(string typeName, Action<Form> answer, Action act)
+        {
+            bool seen = false;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name == typeName && f.Visible)
+                    {
+                        timer.Stop();
+                        seen = true;
+                        answer(f);
+                        return;
+                    }
+            };
+            timer.Start();
+            act();
+            timer.Stop();
+            return seen;
+        }
+
+        /// <summary>
         /// Runs act while a timer closes the first modal dialog of type T that opens, and
         /// returns that dialog's text.
         /// </summary>
