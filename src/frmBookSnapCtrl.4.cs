@@ -252,10 +252,10 @@ namespace BookSnapCtrl
         private void changeLang(Project pj, ShortLang sl, ToolStripMenuItem mnu)
         {
             XMLFile = genLangFile(pj, sl);
-            // BS-Setting.xml in the startup folder is rewritten from scratch on every language
+            // BS-Setting.XML in the startup folder is rewritten from scratch on every language
             // change. It is written before the language file is loaded, so the choice is saved
             // even if loading then fails.
-            XmlTextWriter writer = new XmlTextWriter(Application.StartupPath.ToString() + @"\BS-Setting.xml", Encoding.UTF8);
+            XmlTextWriter writer = new XmlTextWriter(Application.StartupPath.ToString() + @"\BS-Setting.XML", Encoding.UTF8);
             writer.WriteStartDocument();
             writer.WriteComment(@"BS-Setting");
             writer.WriteStartElement(@"Language");

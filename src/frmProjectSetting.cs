@@ -560,6 +560,7 @@ namespace BookSnapCtrl
         private void DestBrows_btnBrowserClickedEvent(object sender, ObEyUC.btnBrowserClickEventArgs e)
         {
             lblPathShow.Text = e.Path;
+            IsDirDefault = false;
 
             pathBoth = e.Path;
             if (!isSeparateFolder)
