@@ -139,10 +139,6 @@ namespace ObEyUC
 
         public void AddItemNsub(List<string> items, int index)
         {
-            if (items == null || items.Count == 0)
-            {
-                throw new ArgumentException("At least the row text is needed.", "items");
-            }
             ListViewItem item = new ListViewItem(items[0] ?? string.Empty);
             for (int i = 1; i < items.Count; i++)
             {

@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace ObEyUtility
@@ -11,11 +10,6 @@ namespace ObEyUtility
     {
         public static void Disable(Form f)
         {
-            if (f == null)
-            {
-                throw new ArgumentNullException("f");
-            }
-            f.FormClosing -= Form_FormClosing;
             f.FormClosing += Form_FormClosing;
         }
 
@@ -23,8 +17,7 @@ namespace ObEyUtility
         // is let go; the close box can only be used while the form is shown.
         private static void Form_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Form f = sender as Form;
-            if (e.CloseReason == CloseReason.UserClosing && f != null && f.Visible)
+            if (e.CloseReason == CloseReason.UserClosing && ((Form)sender).Visible)
             {
                 e.Cancel = true;
             }
