@@ -115,13 +115,7 @@ namespace BookSnapCtrl
         {
             try
             {
-                chkTimer = false;
-                btnTimer.ResetBottonOnOff();
-                if (btnEqualSize.Visible)
-                {
-                    btnCrop.ResetBottonOnOff();
-                    btnCrop_Click(null, null);
-                }
+                btnSetting_Click(sender, e);
                 SettingFormProcFirst();
                 obEyListView1.Clear();
                 obEyListView2.Clear();
@@ -133,7 +127,6 @@ namespace BookSnapCtrl
                 countTransferCompleted = 0;
                 lblSufFixWork.Text = string.Empty;
                 showPageRun();
-                prcsingSetSampleObj();
                 btnNext.Enabled = !isNotConnected;
                 toolStat1.Text = ready;
             }
