@@ -34,9 +34,9 @@ namespace BookSnapCtrl
             fillCombo(shootMode, cam.ShootingModes);
             zoom.Parent.Enabled = true;
             if (cam == RightCamera)
-                btnRightPageLockAF.Enabled = true;
-            else
                 btnLeftPageLockAF.Enabled = true;
+            else
+                btnRightPageLockAF.Enabled = true;
         }
 
         private void fillCombo(ComboBox cbo, IEnumerable<string> items)
@@ -192,14 +192,16 @@ namespace BookSnapCtrl
         }
 
         /// <summary>
-        /// The left page is shot by RightCamera, so this handler sits on btnRightPageLockAF.
+        /// The designer wires each LockAF button to the other's handler: btnRightPageLockAF runs
+        /// this one and locks LeftCamera, btnLeftPageLockAF runs btnRightPageLockAF_Click and
+        /// locks RightCamera.
         /// </summary>
         private void btnLeftPageLockAF_Click(object sender, EventArgs e)
         {
             try
             {
-                RightCamera.LockAF();
-                rightCamPreviewCtrl();
+                LeftCamera.LockAF();
+                leftCamPreviewCtrl();
             }
             catch (Exception ex)
             {
@@ -211,8 +213,8 @@ namespace BookSnapCtrl
         {
             try
             {
-                LeftCamera.LockAF();
-                leftCamPreviewCtrl();
+                RightCamera.LockAF();
+                rightCamPreviewCtrl();
             }
             catch (Exception ex)
             {

@@ -34,6 +34,8 @@ namespace BookSnapCtrl
             setting.Load(Application.StartupPath + "\\BS-Setting.XML");
             frmProjectSetting frmSet = new frmProjectSetting(setting.SelectNodes("/Language")[0].ChildNodes.Item(1).InnerText);
             frmSet.ShowDialog();
+            // The wizard ends by hiding itself, which under Mono leaves this window disabled.
+            this.Enabled = true;
             ProjSet.FileSet fs = GlobVar.ProjProp.ProjProp.FileSetVal;
             Prefix = fs.Prefix;
             Suffix1 = fs.SuffixFirst;

@@ -80,6 +80,8 @@ namespace BookSnapCtrl.Tests
                 Assert.Equal("Disconnect Cameras", Ctl(main, "btnGetCameras").Tag);
 
                 Click(main, "btnNext_Click");
+                Assert.True(main.Enabled);
+                Assert.True(Ctl(main, "btnSnap").Enabled);
                 Click(main, "btnSnap_Click");
                 Assert.True(File.Exists(Path.Combine(next.Folder, "nb_010_L.JPG")));
                 Assert.True(File.Exists(Path.Combine(next.Folder, "nb_011_R.JPG")));

@@ -127,9 +127,11 @@ namespace BookSnapCtrl.Tests
                 Assert.NotEqual(right.ISOSpeeds[(string)iso.SelectedItem], right.ISOSpeed);
                 Set(main, "chkCboRightDefault", false);
 
+                // The lock button beside RightCamera's name, on the left, locks that camera only.
                 Ctl(main, "picLeft").Visible = false;
-                ((Button)Ctl(main, "btnRightPageLockAF")).PerformClick();
+                ((Button)Ctl(main, "btnLeftPageLockAF")).PerformClick();
                 Assert.True(right.AFLocked);
+                Assert.False(Get<Camera>(main, "LeftCamera").AFLocked);
                 Assert.True(Ctl(main, "picLeft").Visible);
                 main.Close();
             });
