@@ -343,10 +343,7 @@ namespace BookSnapCtrl
             if (on && vw.Image != null)
             {
                 pic.Visible = false;
-                if (vw.RectForCrop.IsEmpty)
-                    vw.ShowLineCropDefault();
-                else
-                    vw.ShowLineCrop();
+                keepCropRect(vw);
             }
         }
 

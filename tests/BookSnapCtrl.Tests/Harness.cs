@@ -189,22 +189,12 @@ namespace BookSnapCtrl.Tests
         public static string CloseDialog(string typeName, Action act)
         {
             string seen = null;
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            OnDialog(typeName, f =>
             {
-                foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name == typeName && f.Visible)
-                    {
-                        timer.Stop();
-                        FieldInfo message = f.GetType().GetField("msgbox_text", All);
-                        seen = f.Text + "|" + (message != null ? message.GetValue(f) + "|" : "") + string.Join("|", Texts(f));
-                        f.Close();
-                        return;
-                    }
-            };
-            timer.Start();
-            act();
-            timer.Stop();
+                FieldInfo message = f.GetType().GetField("msgbox_text", All);
+                seen = f.Text + "|" + (message != null ? message.GetValue(f) + "|" : "") + string.Join("|", Texts(f));
+                f.Close();
+            }, act);
             return seen;
         }
 
@@ -250,20 +240,8 @@ namespace BookSnapCtrl.Tests
         {
             if (p.Folder == null)
                 p.Folder = TempDir();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f is frmProjectSetting && f.Visible)
-                    {
-                        timer.Stop();
-                        AnswerWizard(f, p);
-                        return;
-                    }
-            };
-            timer.Start();
-            frmBookSnapCtrl main = new frmBookSnapCtrl();
-            timer.Stop();
+            frmBookSnapCtrl main = null;
+            OnDialog("frmProjectSetting", w => AnswerWizard(w, p), () => main = new frmBookSnapCtrl());
             main.Show();
             Application.DoEvents();
             return main;
