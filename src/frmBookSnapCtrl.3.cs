@@ -812,7 +812,7 @@ namespace BookSnapCtrl
             {
                 this.nodeList = this.doc.SelectNodes("/BOOKSNAP/CameraStatus");
                 this.lblLeftCamName.ForeColor = Color.Red;
-                this.lblLeftCamName.Text = this.nodeList[0].ChildNodes.Item(1).InnerText;
+                this.lblLeftCamName.Text = this.nodeList[0].ChildNodes.Item(0).InnerText;
                 this.lblLeftCamName.Tag = "No Device";
                 this.picLCamLoading.Image = BookSnapCtrl.Properties.Resources.red_light;
             }

@@ -133,30 +133,33 @@ namespace BookSnapCtrl {
         }
 
         /// <summary>
-        /// Runs on a worker thread started by btnOK_Click. With an empty selection nothing is saved
-        /// and the form stays open, and the wait cursor set by btnOK_Click is not reset here.
+        /// Runs on a worker thread started by btnOK_Click. Controls are reached through the page
+        /// list's Invoke, on the UI thread, since the list outlives this form if it is closed before
+        /// the crop ends. With an empty selection or after an error nothing is saved, the form stays
+        /// open, and the wait cursor and the OK button set by btnOK_Click are reset.
         /// </summary>
         private void cropModify(PictureViewer.Viewer picView) {
             try {
-                statModify.Items[0].Text = @"::: Cropping Image ...";
+                _lsvView.Invoke((MethodInvoker)(() => statModify.Items[0].Text = @"::: Cropping Image ..."));
                 Bitmap picModify = null;
                 if (!picView.RectForCrop.IsEmpty) {
                     lock (this) {
-                        picModify = BitmapManipulator.CropBitmap((Bitmap)picView.Image, picView.RectForCrop);
+                        picModify = (Bitmap)_lsvView.Invoke(new Func<Bitmap>(() => BitmapManipulator.CropBitmap((Bitmap)picView.Image, picView.RectForCrop)));
                     }
                 }
 
-                statModify.Items[0].Text = @"::: Calculating Size Ratio  ...";
+                _lsvView.Invoke((MethodInvoker)(() => statModify.Items[0].Text = @"::: Calculating Size Ratio  ..."));
 
-                statModify.Items[0].Text = @"::: Resizing Image ...";
+                _lsvView.Invoke((MethodInvoker)(() => statModify.Items[0].Text = @"::: Resizing Image ..."));
 
                 if (picModify != null) {
-                    // The target size equals the cropped size, so this step gives a new bitmap of
-                    // the same dimensions.
-                    Resize rsz = new Resize(picModify.Width, picModify.Height, Process.Imaging.InterpolationMethod.NearestNeighbor);
-                    picModify = rsz.Apply(picModify);
+                    // Built with a target size, the crop is resized to it; otherwise the step
+                    // gives a new bitmap of the cropped size.
+                    Resize rsz = new Resize(isResize ? _resizeW : picModify.Width, isResize ? _resizeH : picModify.Height, Process.Imaging.InterpolationMethod.NearestNeighbor);
+                    using (Bitmap cropped = picModify)
+                        picModify = rsz.Apply(cropped);
 
-                    statModify.Items[0].Text = @"::: Setting Resolution ...";
+                    _lsvView.Invoke((MethodInvoker)(() => statModify.Items[0].Text = @"::: Setting Resolution ..."));
 
                     // With IsSizeSpecify set, the resolution follows from the chosen paper size;
                     // otherwise the dpi passed to the constructor is used.
@@ -170,7 +173,7 @@ namespace BookSnapCtrl {
                     else
                         picModify.SetResolution((float)_dpi, (float)_dpi);
 
-                    statModify.Items[0].Text = @"::: Saving Image ...";
+                    _lsvView.Invoke((MethodInvoker)(() => statModify.Items[0].Text = @"::: Saving Image ..."));
                     try {
                         lock (this) {
                             // Overwrites the source file with the cropped JPEG, so the crop cannot
@@ -182,21 +185,25 @@ namespace BookSnapCtrl {
                         picModify.Dispose();
                     }
 
-                    // Reloads the viewer from the saved file so it shows the cropped result.
-                    picView.LoadImage(picView.ImgLocation);
+                    _lsvView.Invoke((MethodInvoker)(() => {
+                        // Reloads the viewer from the saved file so it shows the cropped result.
+                        picView.LoadImage(picView.ImgLocation);
 
-                    statModify.Items[0].Text = @":::";
+                        statModify.Items[0].Text = @":::";
 
-                    // Tells the page list to refresh the entry for this file so it shows the new
-                    // image.
-                    _lsvView.ReplaceImageFromFind(picView.ImgLocation);
+                        // Tells the page list to refresh the entry for this file so it shows the new
+                        // image.
+                        _lsvView.ReplaceImageFromFind(picView.ImgLocation);
 
-                    this.Close();
+                        this.Close();
+                    }));
+                    return;
                 }
             }
             catch (Exception ex) {
                 MessageBox.Show(ex.ToString(), "cropModify");
             }
+            _lsvView.Invoke((MethodInvoker)(() => { this.Cursor = System.Windows.Forms.Cursors.Default; btnOK.Enabled = true; }));
         }
 
 
@@ -204,6 +211,8 @@ namespace BookSnapCtrl {
 
         private void btnOK_Click(object sender, EventArgs e) {
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+            // Off until this crop ends, so a second click starts no second worker on the file.
+            btnOK.Enabled = false;
 
             // The work runs off the UI thread so the dialog stays responsive during crop, resize
             // and save.

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -109,18 +110,34 @@ namespace BookSnapCtrl.Tests
                 frmBookSnapCtrl main = NewMain(p);
                 ToScan(main);
                 Click(main, "btnSnap_Click");
-                bool opened = OnDialog("frmModify", dlg =>
+                Action<Form> crop = dlg =>
                 {
                     ((Button)Get(dlg, "btnCropMode")).PerformClick();
                     ((Viewer)Get(dlg, "viewModify1")).RectForCrop = new Rectangle(0, 0, 85, 100);
                     ((Button)Get(dlg, "btnOK")).PerformClick();
-                }, () => ListEvent(List(main, 1), 0, "OnDoubleClick"));
-                Assert.True(opened);
-                string file = Path.Combine(p.Folder, "bk_001_L.JPG");
-                Assert.Equal(new Size(85, 100), ImageSize(file));
-                // The book is 8.5 x 11.69 inches, so 85 px across gives 10 dpi.
-                using (Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(file))))
-                    Assert.Equal(10, (int)img.HorizontalResolution);
+                };
+                // The crop's worker must leave the dialog's controls to the UI thread.
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try
+                {
+                    bool opened = OnDialog("frmModify", crop, () => ListEvent(List(main, 1), 0, "OnDoubleClick"));
+                    Assert.True(opened);
+                    string file = Path.Combine(p.Folder, "bk_001_L.JPG");
+                    Assert.Equal(new Size(85, 100), ImageSize(file));
+                    // The book is 8.5 x 11.69 inches, so 85 px across gives 10 dpi.
+                    using (Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(file))))
+                        Assert.Equal(10, (int)img.HorizontalResolution);
+
+                    // Built with a target size, the dialog resizes the crop to it.
+                    frmModify sized = new frmModify(40, 50, 300m, List(main, 1));
+                    sized.LoadPicture(file);
+                    Assert.True(OnDialog("frmModify", crop, () => sized.ShowDialog(main)));
+                    Assert.Equal(new Size(40, 50), ImageSize(file));
+                }
+                finally
+                {
+                    Control.CheckForIllegalCrossThreadCalls = false;
+                }
                 main.Close();
             });
         }
