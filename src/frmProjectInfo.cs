@@ -27,11 +27,7 @@ namespace BookSnapCtrl
         /// </summary>
         private void getProjectInfo()
         {
-            // wPx and hPx are paper size times DPI truncated to int, e.g. 8.5 x 300 = 2550;
-            // neither is used below.
             decimal dpi = GlobVar.ProjProp.ProjProp.FileSetVal.DPI;
-            int wPx = (int)(GlobVar.ProjProp.ProjProp.FileSetVal.Paper.width * (double)dpi);
-            int hPx = (int)(GlobVar.ProjProp.ProjProp.FileSetVal.Paper.height * (double)dpi);
 
             // Capture type
             switch (GlobVar.ProjProp.ProjProp.CaptureType)
@@ -62,15 +58,15 @@ namespace BookSnapCtrl
 
             // Length - 1 drops the prefix's last character, so a one-character or empty prefix
             // keeps the designer text "Prefix :" unchanged.
-            int l = GlobVar.ProjProp.ProjProp.FileSetVal.Prefix.Length - 1;
-            if  (l>0)  lblPrefixInfo.Text = "Prefix : " + GlobVar.ProjProp.ProjProp.FileSetVal.Prefix.Remove(l);
+            int textLength = GlobVar.ProjProp.ProjProp.FileSetVal.Prefix.Length - 1;
+            if  (textLength>0)  lblPrefixInfo.Text = "Prefix : " + GlobVar.ProjProp.ProjProp.FileSetVal.Prefix.Remove(textLength);
             
             lblDigitInfo.Text = "Digit : " + GlobVar.ProjProp.ProjProp.FileSetVal.Digit.ToString() + "     Digit Format : " + GlobVar.ProjProp.ProjProp.FileSetVal.DigitFormat.ToString();
             lblStartInfo.Text = "Start : " + GlobVar.ProjProp.ProjProp.FileSetVal.FirstPageNo.ToString();
-            l = GlobVar.ProjProp.ProjProp.FileSetVal.SuffixFirst.Length - 1;
+            textLength = GlobVar.ProjProp.ProjProp.FileSetVal.SuffixFirst.Length - 1;
             lblSuffixInfo.Text = "Suffix : ";
             if (GlobVar.ProjProp.ProjProp.FileSetVal.IsPageSuffix) { lblSuffixInfo.Text = "Suffix : L/R"; }
-            else { l = GlobVar.ProjProp.ProjProp.FileSetVal.SuffixFirst.Length - 1; if (l>0) lblSuffixInfo.Text = "Suffix : " + GlobVar.ProjProp.ProjProp.FileSetVal.SuffixFirst.Substring(1, l); }
+            else { textLength = GlobVar.ProjProp.ProjProp.FileSetVal.SuffixFirst.Length - 1; if (textLength>0) lblSuffixInfo.Text = "Suffix : " + GlobVar.ProjProp.ProjProp.FileSetVal.SuffixFirst.Substring(1, textLength); }
             lblStepInfo.Text = "Step : " + GlobVar.ProjProp.ProjProp.FileSetVal.Step.ToString();
             // Shows the three characters after the first, e.g. ".jpg" gives "jpg"; ImgForm needs
             // at least four characters or Substring throws.

@@ -60,7 +60,7 @@ namespace BookSnapCtrl
         private ProjSet.DlgBookSnapProp ProjDlg;
         private XmlDocument doc = new XmlDocument();
         private XmlNodeList nodeList;
-        private DirectoryInfo d;
+        private DirectoryInfo startupDir;
         private FileSystemInfo[] f;
         private string path;
         private string destPathDefault;
@@ -172,9 +172,9 @@ namespace BookSnapCtrl
         {
             try
             {
-                d = new DirectoryInfo(Application.StartupPath);
-                f = d.GetFiles(XMLfilename);
-                path = d.FullName.ToString().Trim() + "\\" + XMLfilename;
+                startupDir = new DirectoryInfo(Application.StartupPath);
+                f = startupDir.GetFiles(XMLfilename);
+                path = startupDir.FullName.Trim() + "\\" + XMLfilename;
 
                 doc = new XmlDocument();
                 doc.Load(path);
@@ -216,7 +216,7 @@ namespace BookSnapCtrl
             }
             catch (Exception e)
             {
-                MessageBox.Show(e.Message.ToString());
+                MessageBox.Show(e.Message);
             }
         }
         #endregion
@@ -345,8 +345,8 @@ namespace BookSnapCtrl
                 secondPageNo = numStartPage.Value;
             }
             // digitFormat must already be current, so setDigitFormat has to run before this.
-            strFirstPageNo = string.Format(firstPageNo.ToString(digitFormat));
-            strSecondPageNo = string.Format(secondPageNo.ToString(digitFormat));
+            strFirstPageNo = firstPageNo.ToString(digitFormat);
+            strSecondPageNo = secondPageNo.ToString(digitFormat);
         }
 
         private void getStartPageFileName()
@@ -394,7 +394,7 @@ namespace BookSnapCtrl
             cboImageFormat.SelectedIndex = 0;
             cboImqQuality.SelectedIndex = 1;
             cboTiffCompression.SelectedIndex = 0;
-            cboUnit.SelectedIndex = 0;
+            cboUnit.SelectedIndex = (int)ProjSet.Unit.Inches;
             this.StartPosition = FormStartPosition.CenterParent;
             ProjectSetting.DefaultProjProp();
             ProjDlg = ProjectSetting.PageProp(ProjSet.DlgPageName.SetCaptureType);
@@ -416,7 +416,7 @@ namespace BookSnapCtrl
             cboImageFormat.SelectedIndex = 0;
             cboImqQuality.SelectedIndex = 1;
             cboTiffCompression.SelectedIndex = 0;
-            cboUnit.SelectedIndex = 0;
+            cboUnit.SelectedIndex = (int)ProjSet.Unit.Inches;
             this.StartPosition = FormStartPosition.CenterParent;
             ProjectSetting.DefaultProjProp();
             ProjDlg = ProjectSetting.PageProp(ProjSet.DlgPageName.SetCaptureType);
@@ -452,12 +452,12 @@ namespace BookSnapCtrl
             DirectoryInfo destD = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.Personal));
             dateTimeDefault = "Book" + DateTime.Today.Year.ToString() + DateTime.Today.Month.ToString("00") + DateTime.Today.Day.ToString("00")+"-"+DateTime.Now.Hour.ToString("00")+ DateTime.Now.Minute.ToString("00");
             destPathDefault = destD.FullName;
-            string s = destPathDefault + "\\" + dateTimeDefault;
-            lblPathShow.Text = s;
+            string defaultPath = destPathDefault + "\\" + dateTimeDefault;
+            lblPathShow.Text = defaultPath;
 
-            pathBoth = s;
-            pathFirst = s;
-            pathSecond = s;
+            pathBoth = defaultPath;
+            pathFirst = defaultPath;
+            pathSecond = defaultPath;
         } 
               
         /// <summary>
@@ -817,9 +817,9 @@ namespace BookSnapCtrl
                     numHight.Value = numHight.Maximum;
                 }
 		}
-		catch (Exception ad)
+		catch (Exception ex)
 		{
-			MessageBox.Show(ad.ToString());		
+			MessageBox.Show(ex.ToString());		
 		}
                 
             }
@@ -915,9 +915,6 @@ namespace BookSnapCtrl
         }
 
         #region set Project Dialog
-        /// <summary>
-        /// picLeft and picRight are assigned twice. The second assignment has no further effect.
-        /// </summary>
         private void setProjObj()
         {
             ProjSetObj.btnBack = btnBack;
@@ -927,8 +924,6 @@ namespace BookSnapCtrl
             ProjSetObj.picRight = picRight;
             ProjSetObj.rdoLeft = rdoLeft;
             ProjSetObj.rdoRight = rdoRight;
-            ProjSetObj.picLeft = picLeft;
-            ProjSetObj.picRight = picRight;
         }
 
         /// <summary>
@@ -943,8 +938,8 @@ namespace BookSnapCtrl
             projSetObj.rdoRight.Text = ProjDlg.RdoRightText;
             projSetObj.btnNext.Enabled = ProjDlg.NextBtnEnabled;
             projSetObj.btnBack.Enabled = ProjDlg.BackBtnEnabled;
-            projSetObj.picLeft.Image = (Image)ProjDlg.PicLeftImage;
-            projSetObj.picRight.Image = (Image)ProjDlg.PicRightImage;
+            projSetObj.picLeft.Image = ProjDlg.PicLeftImage;
+            projSetObj.picRight.Image = ProjDlg.PicRightImage;
 
             switch (ProjDlg.CurrentPage)
             {
