@@ -22,14 +22,14 @@ namespace BookSnapCtrl {
         #region -- Prop --
 
         /// <summary>
-        /// DLG ( SetCaptureType ) : project Export
+        /// Returns the dialog state for the given wizard page.
         /// </summary>
         public DlgBookSnapProp PageProp(DlgPageName currentPage) {
             // Every page sets its own back and next targets. The first page never sets BackPage
             // and turns Back off. Any other value, Main included, returns the dialog state
             // unchanged.
-            switch ((Int32)currentPage) {
-                case (Int32)DlgPageName.SetCaptureType:
+            switch (currentPage) {
+                case DlgPageName.SetCaptureType:
                     dlgBookSnapProp.CurrentPage = DlgPageName.SetCaptureType;
                     dlgBookSnapProp.NextPage = DlgPageName.SetFlowPage;
                     dlgBookSnapProp.NextBtnEnabled = true;
@@ -41,7 +41,7 @@ namespace BookSnapCtrl {
                     dlgBookSnapProp.PicRightImage =
                                         global::BookSnapCtrl.Properties.Resources.DoubleCameras1;
                     break;
-                case (Int32)DlgPageName.SetFlowPage:
+                case DlgPageName.SetFlowPage:
                     dlgBookSnapProp.CurrentPage = DlgPageName.SetFlowPage;
                     dlgBookSnapProp.BackPage = DlgPageName.SetCaptureType;
                     dlgBookSnapProp.NextPage = DlgPageName.FileSetting;
@@ -54,7 +54,7 @@ namespace BookSnapCtrl {
                     dlgBookSnapProp.PicRightImage =
                                         global::BookSnapCtrl.Properties.Resources.JapaneseBookStyle;
                     break;
-                case (Int32)DlgPageName.FileSetting:
+                case DlgPageName.FileSetting:
                     dlgBookSnapProp.CurrentPage = DlgPageName.FileSetting;
                     dlgBookSnapProp.BackPage = DlgPageName.SetFlowPage;
                     // Next on the file page leads to Main, which ends the dialog sequence.
@@ -111,10 +111,6 @@ namespace BookSnapCtrl {
 
         public struct FileSet {
             public String Prefix;
-            /// <summary>
-            /// Decimal rather than int, perhaps for use with numeric input controls; the code shown
-            /// stores only whole values.
-            /// </summary>
             public Decimal Digit;
             public Decimal Step;
             public Decimal FirstPageNo;

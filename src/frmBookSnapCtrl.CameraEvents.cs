@@ -94,11 +94,11 @@ namespace BookSnapCtrl
             this.lyoReverse.Location = new Point(this.btnSnap.Location.X, this.lyoReverse.Location.Y);
             this.btnSetting.ImageIndex = 0;
             this.lblTimeInterval.Location = new Point(this.btnGetCameras.Location.X, this.btnGetCameras.Location.Y);
-            this.d = new DirectoryInfo(Application.StartupPath);
-            this.f = this.d.GetFiles(@"BS-Setting.XML");
+            this.startupDir = new DirectoryInfo(Application.StartupPath);
+            this.f = this.startupDir.GetFiles(@"BS-Setting.XML");
             // The settings file must exist next to the executable. XmlDocument.Load throws if it
             // is missing, and the constructor does not catch that.
-            this.path = this.d.FullName.ToString().Trim() + "\\BS-Setting.XML";
+            this.path = this.startupDir.FullName.Trim() + "\\BS-Setting.XML";
             this.doc = new XmlDocument();
             this.doc.Load(this.path);
             // The file needs a /Language root whose first child holds the language code and whose
@@ -223,14 +223,7 @@ namespace BookSnapCtrl
                     fWork = "_" + typeClick.ToString() + "_";
                     fCount = (--fixCount).ToString();
                 }
-                string[] list = { filename, 
-				                  pathFull,
-				                  filenameonly,
-				                  pageRunNo.ToString(),
-				                  fWork,
-				                  fCount };
-                List<string> lst = new List<string>(list);
-                obeyLsv.AddItemNsub(lst, index);
+                obeyLsv.AddItemNsub(new List<string> { filename, pathFull, filenameonly, pageRunNo.ToString(), fWork, fCount }, index);
                 obeyLsv.AddImage(pathFull, this.lyoThumnail.Height);
             }
             catch (Exception e)

@@ -91,9 +91,9 @@ namespace BookSnapCtrl
         {
             try
             {
-                d = new DirectoryInfo(Application.StartupPath);
-                f = d.GetFiles(XMLfilename);
-                path = d.FullName.ToString().Trim() + @"\" + XMLfilename;
+                startupDir = new DirectoryInfo(Application.StartupPath);
+                f = startupDir.GetFiles(XMLfilename);
+                path = startupDir.FullName.Trim() + @"\" + XMLfilename;
                 doc = new XmlDocument();
                 // External DTDs and entities are not resolved, so a language file loads only its
                 // own content and never fetches another resource.
@@ -204,7 +204,7 @@ namespace BookSnapCtrl
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         private void exportToolStripMenuItem_Click(object sender, EventArgs e)
@@ -220,11 +220,11 @@ namespace BookSnapCtrl
             
             btnExport_Click(null, null);
         }
-        private void chkLang(ToolStripMenuItem mnuLang)
+        private void chkLang(ToolStripMenuItem langItem)
         {
             // Only the English, Thai and Japanese items take part. Any other item name leaves
             // every check mark as it was.
-            switch (mnuLang.Name)
+            switch (langItem.Name)
             {
                case "mnuLangENG":
                     mnuLangENG.Checked = true;
@@ -255,7 +255,7 @@ namespace BookSnapCtrl
             // BS-Setting.XML in the startup folder is rewritten from scratch on every language
             // change. It is written before the language file is loaded, so the choice is saved
             // even if loading then fails.
-            XmlTextWriter writer = new XmlTextWriter(Application.StartupPath.ToString() + @"\BS-Setting.XML", Encoding.UTF8);
+            XmlTextWriter writer = new XmlTextWriter(Application.StartupPath + @"\BS-Setting.XML", Encoding.UTF8);
             writer.WriteStartDocument();
             writer.WriteComment(@"BS-Setting");
             writer.WriteStartElement(@"Language");
@@ -287,16 +287,16 @@ namespace BookSnapCtrl
                     // whatever program is associated with it. The working directory is set so the
                     // bare file name resolves against the application folder.
                     System.Diagnostics.Process pdfViewer = new System.Diagnostics.Process();
-                    pdfViewer.StartInfo.WorkingDirectory = Application.StartupPath;//app path;
+                    pdfViewer.StartInfo.WorkingDirectory = Application.StartupPath;
                     pdfViewer.StartInfo.FileName = "BookSnap_UserManual.pdf";
                     pdfViewer.Start();
                 
             }
-            catch (Exception eep)
+            catch (Exception ex)
             {
                 // A missing manual or a missing PDF viewer ends up here as a message box, not as
                 // an unhandled exception.
-                MessageBox.Show(eep.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         

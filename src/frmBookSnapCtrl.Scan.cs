@@ -88,7 +88,7 @@ namespace BookSnapCtrl
         }
 
         /// <summary>
-        /// Gives the controls back once every transfer of the last click is in.
+        /// Turns scanning, crop, fix and export back on and shows Ready.
         /// </summary>
         private void prcsingCompleteObj()
         {

@@ -267,10 +267,6 @@ namespace BookSnapCtrl
         private System.Windows.Forms.ImageList imgBtnSetting;
         private System.Windows.Forms.ToolStripMenuItem mnuDelay;
         private System.Windows.Forms.ToolStripMenuItem mnuDelay5;
-        /// <summary>
-        /// This holds the id used with SetTimer and KillTimer, so it must stay unchanged while that
-        /// timer is live.
-        /// </summary>
         private int ID_WN_Timer;
         private int Cnt_WN_Timer;
         private System.Windows.Forms.Label lblTimeInterval;
@@ -278,12 +274,9 @@ namespace BookSnapCtrl
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem5;
         private System.Windows.Forms.ToolStripMenuItem mnuDelay3;
         private System.Windows.Forms.ToolStripMenuItem mnuDelay2;
-        /// <summary>
-        /// This is read together with the mnuDelay menu items shown above it.
-        /// </summary>
         private int timeInterval;
 
-        bool swap = false;  //For swap option 0 is No,1 is swap
+        bool swap = false;  //True while the cameras are swapped
         bool IsClickSwap = false; //Is User Click Swap Camera
         ObEyUtility.DiskUtility.DriveInfo drvInfo;
         private bool ChkbtnExitClick = false;
@@ -291,12 +284,8 @@ namespace BookSnapCtrl
         bool chkTestConfirm = false;
 
         XmlNodeList nodeList;
-        DirectoryInfo d;
+        DirectoryInfo startupDir;
         FileSystemInfo[] f;
-        /// <summary>
-        /// Application.ExecutablePath is the full path including the executable's file name, not
-        /// just its folder. Strip the file name before building paths next to it.
-        /// </summary>
         string path = Application.ExecutablePath;
 
         /// <summary>
