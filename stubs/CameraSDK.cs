@@ -100,7 +100,6 @@ namespace RDC.CameraSDK
             ShootingModes = new List<string> { "Auto", "Manual", "Av", "Tv" };
             MeteringMode = prType.prptpMetering.Evaluative;
             FlashMode = FlashModes["Off"];
-            ShootingMode = "Auto";
         }
 
         public List<prType.prDeviceInfoTable> DeviceCameras
@@ -133,7 +132,6 @@ namespace RDC.CameraSDK
         public Dictionary<string, ushort> ISOSpeeds { get; private set; }
         public ushort FlashMode { get; set; }
         public Dictionary<string, ushort> FlashModes { get; private set; }
-        public string ShootingMode { get; set; }
         public List<string> ShootingModes { get; private set; }
 
         // Nothing to initialise: the devices are plain folders.

@@ -33,12 +33,6 @@ namespace PictureViewer
             ResizeRedraw = true;
         }
 
-        public new BorderStyle BorderStyle
-        {
-            get { return base.BorderStyle; }
-            set { base.BorderStyle = value; }
-        }
-
         // Setting a new image keeps the selection only as far as it lies inside the new image.
         public Image Image
         {

@@ -183,8 +183,8 @@ namespace BookSnapCtrl.Tests
         }
 
         /// <summary>
-        /// Runs act while a timer closes the first modal dialog of type T that opens, and
-        /// returns that dialog's text.
+        /// Runs act while a timer closes the first visible form whose type is named typeName, and
+        /// returns its title and texts joined by '|'.
         /// </summary>
         public static string CloseDialog(string typeName, Action act)
         {
