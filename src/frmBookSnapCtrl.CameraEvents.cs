@@ -95,7 +95,7 @@ namespace BookSnapCtrl
             this.btnSetting.ImageIndex = 0;
             this.lblTimeInterval.Location = new Point(this.btnGetCameras.Location.X, this.btnGetCameras.Location.Y);
             this.startupDir = new DirectoryInfo(Application.StartupPath);
-            this.f = this.startupDir.GetFiles(@"BS-Setting.XML");
+            this.xmlFiles = this.startupDir.GetFiles(@"BS-Setting.XML");
             // The settings file must exist next to the executable. XmlDocument.Load throws if it
             // is missing, and the constructor does not catch that.
             this.path = this.startupDir.FullName.Trim() + "\\BS-Setting.XML";

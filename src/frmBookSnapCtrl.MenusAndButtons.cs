@@ -92,7 +92,7 @@ namespace BookSnapCtrl
             try
             {
                 startupDir = new DirectoryInfo(Application.StartupPath);
-                f = startupDir.GetFiles(XMLfilename);
+                xmlFiles = startupDir.GetFiles(XMLfilename);
                 path = startupDir.FullName.Trim() + @"\" + XMLfilename;
                 doc = new XmlDocument();
                 // External DTDs and entities are not resolved, so a language file loads only its

@@ -285,7 +285,7 @@ namespace BookSnapCtrl
 
         XmlNodeList nodeList;
         DirectoryInfo startupDir;
-        FileSystemInfo[] f;
+        FileSystemInfo[] xmlFiles;
         string path = Application.ExecutablePath;
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace BookSnapCtrl
         private XmlDocument doc = new XmlDocument();
         private XmlNodeList nodeList;
         private DirectoryInfo startupDir;
-        private FileSystemInfo[] f;
+        private FileSystemInfo[] xmlFiles;
         private string path;
         private string destPathDefault;
         private string dateTimeDefault;
@@ -173,7 +173,7 @@ namespace BookSnapCtrl
             try
             {
                 startupDir = new DirectoryInfo(Application.StartupPath);
-                f = startupDir.GetFiles(XMLfilename);
+                xmlFiles = startupDir.GetFiles(XMLfilename);
                 path = startupDir.FullName.Trim() + "\\" + XMLfilename;
 
                 doc = new XmlDocument();
