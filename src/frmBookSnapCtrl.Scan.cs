@@ -115,14 +115,14 @@ namespace BookSnapCtrl
         private void leftPageSnap()
         {
             Directory.CreateDirectory(Path1);
-            tmpFileLname = Prefix + FirstPageRun.ToString(DigitFormat) + Suffix1 + ImageFormat;
+            tmpFileLname = pageFileName(FirstPageRun, Suffix1);
             RightCamera.AsyncRelease(Path.Combine(Path1, tmpFileLname));
         }
 
         private void rightPageSnap()
         {
             Directory.CreateDirectory(Path2);
-            tmpFileRname = Prefix + SecondPageRun.ToString(DigitFormat) + Suffix2 + ImageFormat;
+            tmpFileRname = pageFileName(SecondPageRun, Suffix2);
             LeftCamera.AsyncRelease(Path.Combine(Path2, tmpFileRname));
         }
 
@@ -276,8 +276,13 @@ namespace BookSnapCtrl
         /// </summary>
         private void showPageRun()
         {
-            lblLeftPageRun.Text = Prefix + FirstPageRun.ToString(DigitFormat) + Suffix1 + ImageFormat;
-            lblRightPageRun.Text = Prefix + SecondPageRun.ToString(DigitFormat) + Suffix2 + ImageFormat;
+            lblLeftPageRun.Text = pageFileName(FirstPageRun, Suffix1);
+            lblRightPageRun.Text = pageFileName(SecondPageRun, Suffix2);
+        }
+
+        private string pageFileName(decimal run, string suffix)
+        {
+            return Prefix + run.ToString(DigitFormat) + suffix + ImageFormat;
         }
         #endregion
 
