@@ -38,9 +38,6 @@ namespace ObEyUC
         private ImageList imgThumb;
         private ListViewItem lastAdded;
 
-        private View view = View.LargeIcon;
-        private bool multiSelect = false;
-        private SortOrder sorting = SortOrder.None;
         private string docFileType;
         private string fullPathFile;
         private string imgFileType;
@@ -58,9 +55,9 @@ namespace ObEyUC
             lsvObEy.FullRowSelect = true;
             lsvObEy.LargeImageList = imgThumb;
             lsvObEy.SmallImageList = imgThumb;
-            lsvObEy.View = view;
-            lsvObEy.MultiSelect = multiSelect;
-            lsvObEy.Sorting = sorting;
+            lsvObEy.View = View.LargeIcon;
+            lsvObEy.MultiSelect = false;
+            lsvObEy.Sorting = SortOrder.None;
             lsvObEy.Click += new EventHandler(lsvObEy_Click);
             lsvObEy.DoubleClick += new EventHandler(lsvObEy_DoubleClick);
 
@@ -97,32 +94,20 @@ namespace ObEyUC
 
         public bool lsvObEyMultiSelect
         {
-            get { return multiSelect; }
-            set
-            {
-                multiSelect = value;
-                lsvObEy.MultiSelect = value;
-            }
+            get { return lsvObEy.MultiSelect; }
+            set { lsvObEy.MultiSelect = value; }
         }
 
         public View lsvObEyView
         {
-            get { return view; }
-            set
-            {
-                view = value;
-                lsvObEy.View = value;
-            }
+            get { return lsvObEy.View; }
+            set { lsvObEy.View = value; }
         }
 
         public SortOrder Sorting
         {
-            get { return sorting; }
-            set
-            {
-                sorting = value;
-                lsvObEy.Sorting = value;
-            }
+            get { return lsvObEy.Sorting; }
+            set { lsvObEy.Sorting = value; }
         }
 
         [Browsable(false)]
